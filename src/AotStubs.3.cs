@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// reflection at runtime.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve is repeated on each method so the method itself survives stripping, not only

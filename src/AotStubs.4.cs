@@ -8,11 +8,10 @@ namespace Unity.VisualScripting.Generated.Aot
     /// <summary>
     /// Each public static method here keeps one operator of UnityEngine.Object present in
     /// ahead-of-time builds that strip managed code. Visual scripting graphs reach these operators
-    /// by reflection, so no direct call would otherwise keep them. [Preserve] is placed on the
-    /// class and on every method, so each stub is kept by its own attribute.
+    /// by reflection, so no direct call would otherwise keep them. [Preserve] is placed on
+    /// every method, so each stub is kept by its own attribute.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 
         /// <summary>

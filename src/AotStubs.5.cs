@@ -10,12 +10,11 @@ using AOT;
 namespace Unity.VisualScripting.Generated.Aot
 {
 	/// <summary>
-	/// Keeps this class from being removed by Unity's managed code stripping, even though nothing
-	/// in this file calls it. Without the attribute the linker could drop the class along with
-	/// every operator and invoker reference inside it.
+	/// [Preserve], on the part in AotStubs.3.cs, keeps this class from being removed by Unity's
+	/// managed code stripping, even though nothing in this file calls it. Without the attribute the
+	/// linker could drop the class along with every operator and invoker reference inside it.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each method gives the build one concrete use of an operator and of a closed invoker
