@@ -4,34 +4,24 @@ using System.Reflection;
 
 namespace Unity.VisualScripting
 {
-    /// <summary>Stand-in for the invoker of a static function of one parameter.</summary>
+    /// <summary>Stand-in for the invoker of a static function of one parameter: the stubs only name it.</summary>
     public class StaticFunctionInvoker<TParam0, TResult>
     {
-        private readonly MethodInfo method;
+        public StaticFunctionInvoker(MethodInfo method) { }
 
-        public StaticFunctionInvoker(MethodInfo method)
-        {
-            this.method = method;
-        }
+        public void Invoke(object target) { }
 
-        public object Invoke(object target) => method?.Invoke(target, null);
-
-        public object Invoke(object target, TParam0 arg0) => method?.Invoke(target, new object[] { arg0 });
+        public void Invoke(object target, TParam0 arg0) { }
     }
 
-    /// <summary>Stand-in for the invoker of a static function of two parameters.</summary>
+    /// <summary>Stand-in for the invoker of a static function of two parameters: the stubs only name it.</summary>
     public class StaticFunctionInvoker<TParam0, TParam1, TResult>
     {
-        private readonly MethodInfo method;
+        public StaticFunctionInvoker(MethodInfo method) { }
 
-        public StaticFunctionInvoker(MethodInfo method)
-        {
-            this.method = method;
-        }
+        public void Invoke(object target) { }
 
-        public object Invoke(object target) => method?.Invoke(target, null);
-
-        public object Invoke(object target, TParam0 arg0, TParam1 arg1) => method?.Invoke(target, new object[] { arg0, arg1 });
+        public void Invoke(object target, TParam0 arg0, TParam1 arg1) { }
     }
 }
 
