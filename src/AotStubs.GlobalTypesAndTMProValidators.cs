@@ -10,9 +10,10 @@ using AOT;
 namespace Unity.VisualScripting.Generated.Aot
 {
 	/// <summary>
-	/// [Preserve], on the part in AotStubs.3.cs, keeps this class from being removed by Unity's
-	/// managed code stripping, even though nothing in this file calls it. Without the attribute the
-	/// linker could drop the class along with every operator and invoker reference inside it.
+	/// [Preserve], on the part in AotStubs.RTVoiceDemosAndCrosstalesCommon.cs, keeps this class from
+	/// being removed by Unity's managed code stripping, even though nothing in this file calls it.
+	/// Without the attribute the linker could drop the class along with every operator and invoker
+	/// reference inside it.
 	/// </summary>
 	public partial class AotStubs
 	{
