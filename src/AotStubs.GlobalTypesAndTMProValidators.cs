@@ -34,7 +34,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// have no code to run. The first argument of Invoke is the target, which is null
 			// because the operator is static. The first call passes both operands and the second
 			// passes only the target, so the Invoke overload for each call shape is referenced.
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
 			// Uses the same invoker shape as equality: two UnityEngine.Object operands and a
 			// Boolean result.
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -64,7 +64,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
 			// The conversion takes one operand, so this invoker has one argument type before the
 			// Boolean result, unlike the comparison stubs.
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ArUcoConfigurator_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ArUcoConfigurator_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -96,21 +96,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void AttachableObject_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void AttachableObject_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void AttachableObject_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));  fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));  invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -121,21 +121,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Pedestrian_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void Pedestrian_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void Pedestrian_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -146,21 +146,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void PathFollower_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void PathFollower_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void PathFollower_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));  fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));  invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -172,21 +172,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ProtoBotController_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void ProtoBotController_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void ProtoBotController_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 			
@@ -197,21 +197,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void GoalLightController_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void GoalLightController_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void GoalLightController_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -222,21 +222,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void CustomClickable_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void CustomClickable_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void CustomClickable_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -246,21 +246,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UIVersionLoader_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UIVersionLoader_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UIVersionLoader_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -272,21 +272,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ColliderRootReference_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void ColliderRootReference_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void ColliderRootReference_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -296,21 +296,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void FollowPathPoint_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void FollowPathPoint_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void FollowPathPoint_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -321,21 +321,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ChatController_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void ChatController_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void ChatController_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -345,21 +345,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void DropdownSample_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void DropdownSample_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void DropdownSample_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -369,21 +369,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void EnvMapAnimator_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void EnvMapAnimator_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void EnvMapAnimator_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -393,21 +393,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TimeSpeedController_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TimeSpeedController_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TimeSpeedController_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -417,21 +417,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void VehicleController_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void VehicleController_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void VehicleController_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -441,21 +441,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void WheelRotator_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void WheelRotator_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void WheelRotator_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -466,21 +466,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_DigitValidator_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_DigitValidator_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_DigitValidator_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -490,21 +490,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_PhoneNumberValidator_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_PhoneNumberValidator_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_PhoneNumberValidator_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -514,21 +514,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_TextEventHandler_op_Implicit()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = (System.Boolean)arg00;
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_TextEventHandler_op_Equality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 == default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void TMPro_TMP_TextEventHandler_op_Inequality()
 		{
 			UnityEngine.Object arg00 = default(UnityEngine.Object); System.Boolean result = arg00 != default(UnityEngine.Object);
-			var fetch = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); fetch.Invoke(null, arg00, default(UnityEngine.Object)); fetch.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo)); invoker.Invoke(null, arg00, default(UnityEngine.Object)); invoker.Invoke(null);
 		}
 
 
