@@ -31,15 +31,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // instantiations at run time, so a graph node that compares two Objects needs this
             // instantiation to exist in the build. Deleting this line could leave that node
             // failing only on AOT platforms, while it still works in the editor.
-            var staticFunctionInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             // This call references the Invoke overload that takes explicit arguments, so that
             // overload is compiled for this instantiation. The null target is enough, because the
             // operator is static and the call only has to appear in the body.
-            staticFunctionInvoker0.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null, left, right);
             // This call references the Invoke overload that takes only the target. Both overloads
             // are listed because the stub does not fix which one a graph will use. Removing either
             // line can strip that path for this generic shape.
-            staticFunctionInvoker0.Invoke(null);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -60,9 +60,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The two-parameter invoker, Object in and bool out, matches the truth test's single
             // operand. It is a different closed type from the comparison invoker, so it needs its
             // own construction here.
-            var staticFunctionInvoker1 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker1.Invoke(null, arg0);
-            staticFunctionInvoker1.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -74,9 +74,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // comparisons in this class. Both operands are null here, so the expression would be
             // true, but nothing reads the result.
             _ = left == right;
-            var staticFunctionInvoker2 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker2.Invoke(null, left, right);
-            staticFunctionInvoker2.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -85,9 +85,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker3 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker3.Invoke(null, left, right);
-            staticFunctionInvoker3.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -95,9 +95,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker4 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker4.Invoke(null, arg0);
-            staticFunctionInvoker4.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -106,9 +106,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker5 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker5.Invoke(null, left, right);
-            staticFunctionInvoker5.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -117,9 +117,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker6 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker6.Invoke(null, left, right);
-            staticFunctionInvoker6.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -127,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker7 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker7.Invoke(null, arg0);
-            staticFunctionInvoker7.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker8 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker8.Invoke(null, left, right);
-            staticFunctionInvoker8.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -149,9 +149,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker9 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker9.Invoke(null, left, right);
-            staticFunctionInvoker9.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker10 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker10.Invoke(null, arg0);
-            staticFunctionInvoker10.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker11 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker11.Invoke(null, left, right);
-            staticFunctionInvoker11.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker12 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker12.Invoke(null, left, right);
-            staticFunctionInvoker12.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker13 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker13.Invoke(null, arg0);
-            staticFunctionInvoker13.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -202,9 +202,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker14 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker14.Invoke(null, left, right);
-            staticFunctionInvoker14.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -213,9 +213,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker15 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker15.Invoke(null, left, right);
-            staticFunctionInvoker15.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -223,9 +223,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker16 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker16.Invoke(null, arg0);
-            staticFunctionInvoker16.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -234,9 +234,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker17 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker17.Invoke(null, left, right);
-            staticFunctionInvoker17.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -245,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker18 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker18.Invoke(null, left, right);
-            staticFunctionInvoker18.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -255,9 +255,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker19 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker19.Invoke(null, arg0);
-            staticFunctionInvoker19.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -266,9 +266,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker20 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker20.Invoke(null, left, right);
-            staticFunctionInvoker20.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -277,9 +277,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker21 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker21.Invoke(null, left, right);
-            staticFunctionInvoker21.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -292,9 +292,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker22 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker22.Invoke(null, arg0);
-            staticFunctionInvoker22.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker23 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker23.Invoke(null, left, right);
-            staticFunctionInvoker23.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker24 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker24.Invoke(null, left, right);
-            staticFunctionInvoker24.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -324,9 +324,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker25 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker25.Invoke(null, arg0);
-            staticFunctionInvoker25.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -335,9 +335,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker26 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker26.Invoke(null, left, right);
-            staticFunctionInvoker26.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -346,9 +346,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker27 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker27.Invoke(null, left, right);
-            staticFunctionInvoker27.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -356,9 +356,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker28 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker28.Invoke(null, arg0);
-            staticFunctionInvoker28.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -367,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker29 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker29.Invoke(null, left, right);
-            staticFunctionInvoker29.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker30 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker30.Invoke(null, left, right);
-            staticFunctionInvoker30.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -388,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker31 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker31.Invoke(null, arg0);
-            staticFunctionInvoker31.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -399,9 +399,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker32 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker32.Invoke(null, left, right);
-            staticFunctionInvoker32.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -410,9 +410,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker33 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker33.Invoke(null, left, right);
-            staticFunctionInvoker33.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -420,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker34 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker34.Invoke(null, arg0);
-            staticFunctionInvoker34.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -431,9 +431,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker35 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker35.Invoke(null, left, right);
-            staticFunctionInvoker35.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -442,9 +442,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker36 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker36.Invoke(null, left, right);
-            staticFunctionInvoker36.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -452,9 +452,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker37 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker37.Invoke(null, arg0);
-            staticFunctionInvoker37.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -463,9 +463,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker38 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker38.Invoke(null, left, right);
-            staticFunctionInvoker38.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker39 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker39.Invoke(null, left, right);
-            staticFunctionInvoker39.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker40 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker40.Invoke(null, arg0);
-            staticFunctionInvoker40.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker41 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker41.Invoke(null, left, right);
-            staticFunctionInvoker41.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker42 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker42.Invoke(null, left, right);
-            staticFunctionInvoker42.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -516,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker43 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker43.Invoke(null, arg0);
-            staticFunctionInvoker43.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -527,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker44 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker44.Invoke(null, left, right);
-            staticFunctionInvoker44.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -538,9 +538,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker45 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker45.Invoke(null, left, right);
-            staticFunctionInvoker45.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -548,9 +548,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker46 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker46.Invoke(null, arg0);
-            staticFunctionInvoker46.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -559,9 +559,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker47 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker47.Invoke(null, left, right);
-            staticFunctionInvoker47.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker48 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker48.Invoke(null, left, right);
-            staticFunctionInvoker48.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         /// <summary>
@@ -584,9 +584,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker49 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker49.Invoke(null, arg0);
-            staticFunctionInvoker49.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -595,9 +595,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker50 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker50.Invoke(null, left, right);
-            staticFunctionInvoker50.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -606,9 +606,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker51 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker51.Invoke(null, left, right);
-            staticFunctionInvoker51.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -616,9 +616,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker52 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker52.Invoke(null, arg0);
-            staticFunctionInvoker52.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -627,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker53 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker53.Invoke(null, left, right);
-            staticFunctionInvoker53.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left != right;
-            var staticFunctionInvoker54 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker54.Invoke(null, left, right);
-            staticFunctionInvoker54.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
     
         /// <summary>
@@ -653,9 +653,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             _ = (bool)arg0;
-            var staticFunctionInvoker55 = new StaticFunctionInvoker<Object, bool>(null);
-            staticFunctionInvoker55.Invoke(null, arg0);
-            staticFunctionInvoker55.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, arg0);
+            staticFunctionInvoker.Invoke(null);
         }
         
         [Preserve]
@@ -664,9 +664,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object left = null;
             Object right = null;
             _ = left == right;
-            var staticFunctionInvoker56 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            staticFunctionInvoker56.Invoke(null, left, right);
-            staticFunctionInvoker56.Invoke(null);
+            var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            staticFunctionInvoker.Invoke(null, left, right);
+            staticFunctionInvoker.Invoke(null);
         }
     }
 }
