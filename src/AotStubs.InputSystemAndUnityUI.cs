@@ -27,8 +27,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Both call shapes are referenced so that each is compiled for these type arguments.
 			// Dropping either could leave that path missing in an AOT build.
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -44,8 +44,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// reference to survive stripping.
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -62,8 +62,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The type arguments are the operand type followed by the bool result. Their order
 			// must match the conversion's signature.
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -77,8 +77,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -92,8 +92,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -106,8 +106,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -121,8 +121,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -136,8 +136,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -149,8 +149,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -164,8 +164,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -179,8 +179,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -193,8 +193,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -208,8 +208,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -223,8 +223,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -236,8 +236,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -251,8 +251,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -265,8 +265,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -278,8 +278,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -292,8 +292,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -306,8 +306,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -320,8 +320,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -334,8 +334,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -348,8 +348,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -361,8 +361,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -375,8 +375,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -389,8 +389,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -403,8 +403,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -417,8 +417,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -431,8 +431,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -444,8 +444,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -458,8 +458,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -472,8 +472,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -485,8 +485,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -499,8 +499,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -513,8 +513,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -526,8 +526,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -540,8 +540,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -554,8 +554,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -567,8 +567,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -581,8 +581,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -595,8 +595,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -608,8 +608,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -622,8 +622,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -636,8 +636,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -649,8 +649,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -663,8 +663,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -677,8 +677,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -691,8 +691,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -705,8 +705,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -719,8 +719,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -732,8 +732,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -746,8 +746,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -760,8 +760,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -774,8 +774,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -788,8 +788,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 
 		/// <summary>
@@ -802,8 +802,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke((object)null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke((object)null);
+			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker0.Invoke(null);
 		}
 	}
 }
