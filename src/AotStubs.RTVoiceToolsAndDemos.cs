@@ -70,7 +70,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The explicit cast is what invokes UnityEngine.Object's implicit bool operator.
 			// Without it, nothing here would reference that operator, and the linker could strip
 			// it.
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			// The type arguments are the single UnityEngine.Object operand followed by the
 			// System.Boolean result, in that order.
 			var method_Crosstales_RTVoice_Tool_AudioFileGenerator_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Tool_ChangeGender_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Tool_ChangeGender_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Tool_ChangeGender_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Tool_ChangeGender_op_Implicit.Invoke (null);
@@ -152,7 +152,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Tool_Loudspeaker_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Tool_Loudspeaker_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Tool_Loudspeaker_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Tool_Loudspeaker_op_Implicit.Invoke (null);
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Tool_Paralanguage_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Tool_Paralanguage_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Tool_Paralanguage_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Tool_Paralanguage_op_Implicit.Invoke (null);
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Tool_PlatformProvider_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Tool_PlatformProvider_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Tool_PlatformProvider_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Tool_PlatformProvider_op_Implicit.Invoke (null);
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Tool_Sequencer_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Tool_Sequencer_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Tool_Sequencer_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Tool_Sequencer_op_Implicit.Invoke (null);
@@ -288,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Tool_SpeechText_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Tool_SpeechText_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Tool_SpeechText_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Tool_SpeechText_op_Implicit.Invoke (null);
@@ -320,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Tool_TextFileSpeaker_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Tool_TextFileSpeaker_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Tool_TextFileSpeaker_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Tool_TextFileSpeaker_op_Implicit.Invoke (null);
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Tool_VoiceInitializer_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Tool_VoiceInitializer_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Tool_VoiceInitializer_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Tool_VoiceInitializer_op_Implicit.Invoke (null);
@@ -393,7 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Demo_Dialog_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Demo_Dialog_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Demo_Dialog_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Demo_Dialog_op_Implicit.Invoke (null);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Demo_EventTester_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Demo_EventTester_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Demo_EventTester_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Demo_EventTester_op_Implicit.Invoke (null);
@@ -461,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Demo_GUIAudioFilter_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Demo_GUIAudioFilter_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Demo_GUIAudioFilter_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Demo_GUIAudioFilter_op_Implicit.Invoke (null);
@@ -493,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Demo_GUIDialog_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Demo_GUIDialog_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Demo_GUIDialog_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Demo_GUIDialog_op_Implicit.Invoke (null);
@@ -525,7 +525,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Demo_GUIMain_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Demo_GUIMain_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Demo_GUIMain_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Demo_GUIMain_op_Implicit.Invoke (null);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Demo_GUIMultiAudioFilter_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Demo_GUIMultiAudioFilter_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Demo_GUIMultiAudioFilter_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Demo_GUIMultiAudioFilter_op_Implicit.Invoke (null);
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Demo_GUIScenes_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Demo_GUIScenes_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Demo_GUIScenes_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Demo_GUIScenes_op_Implicit.Invoke (null);
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Demo_GUISpeech_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Demo_GUISpeech_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Demo_GUISpeech_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Demo_GUISpeech_op_Implicit.Invoke (null);
@@ -661,7 +661,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Crosstales_RTVoice_Demo_NativeAudio_op_Implicit ()
 		{
 			var exists = default (UnityEngine.Object);
-			var returnValue_True = (bool)exists;
+			var returnValue_Implicit = (bool)exists;
 			var method_Crosstales_RTVoice_Demo_NativeAudio_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean> (null);
 			method_Crosstales_RTVoice_Demo_NativeAudio_op_Implicit.Invoke (null, exists);
 			method_Crosstales_RTVoice_Demo_NativeAudio_op_Implicit.Invoke (null);
