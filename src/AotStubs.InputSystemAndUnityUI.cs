@@ -24,11 +24,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Concrete type arguments make the ahead-of-time compiler emit this generic
 			// instantiation. Under IL2CPP a generic instance built only through reflection cannot
 			// be compiled at run time.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Both call shapes are referenced so that each is compiled for these type arguments.
 			// Dropping either could leave that path missing in an AOT build.
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -43,9 +43,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// != is declared separately from == on UnityEngine.Object, so it needs its own static
 			// reference to survive stripping.
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -61,9 +61,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool _ = (bool)temp_arg_0;
 			// The type arguments are the operand type followed by the bool result. Their order
 			// must match the conversion's signature.
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -76,9 +76,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -91,9 +91,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -105,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -120,9 +120,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -135,9 +135,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -148,9 +148,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -163,9 +163,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -178,9 +178,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -192,9 +192,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -207,9 +207,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -222,9 +222,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -235,9 +235,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -264,9 +264,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -277,9 +277,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -291,9 +291,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -305,9 +305,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -319,9 +319,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -347,9 +347,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -360,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -374,9 +374,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -388,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -416,9 +416,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -457,9 +457,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -471,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -498,9 +498,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -512,9 +512,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -539,9 +539,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -553,9 +553,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -566,9 +566,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -580,9 +580,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -594,9 +594,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -607,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -621,9 +621,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -635,9 +635,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -648,9 +648,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -662,9 +662,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -676,9 +676,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -690,9 +690,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -704,9 +704,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -718,9 +718,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -731,9 +731,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -745,9 +745,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -759,9 +759,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -773,9 +773,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_arg_0 = null;
 			bool _ = (bool)temp_arg_0;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -787,9 +787,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 == temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -801,9 +801,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_arg_0 = null;
 			UnityEngine.Object temp_arg_1 = null;
 			bool _ = temp_arg_0 != temp_arg_1;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvoker0.Invoke(null, temp_arg_0, temp_arg_1);
-			staticFunctionInvoker0.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, temp_arg_0, temp_arg_1);
+			staticFunctionInvoker.Invoke(null);
 		}
 	}
 }
