@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
         private const string Preserve = "UnityEngine.Scripting.PreserveAttribute";
         private static readonly string[] Operators = { "op_Implicit", "op_Equality", "op_Inequality" };
 
-        // One case a job: the truth-test, equality and inequality stubs, with the operator's declared
+        // One case per kind: the truth-test, equality and inequality stubs, with the operator's declared
         // signature and the number of stubs of that kind.
         [Theory]
         [InlineData("op_Implicit", "UnityEngine.Object,System.Boolean", 244)]
